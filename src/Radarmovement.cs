@@ -11,7 +11,7 @@ public class Radarmovement : UnityEngine.MonoBehaviour
 	{
 		// Sits 60 units above the rider on the world Y axis; a rider at (10, 2, 5) puts the camera
 		// at (10, 62, 5).
-		transform.position = new UnityEngine.Vector3(Player.transform.position.x,(Player.transform.position.y + 60),Player.transform.position.z);
+		transform.position = new UnityEngine.Vector3(Player.transform.position.x,Player.transform.position.y + 60,Player.transform.position.z);
 		transform.rotation = Player.transform.rotation;
 	}
 
